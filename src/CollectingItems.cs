@@ -35,7 +35,7 @@ public class CollectingItems : MonoBehaviour {
 													rotationSpeed * Time.deltaTime);
 			
 			
-			if (distanceToTarget > 0)
+			if (distanceToTarget > moveSpeed * Time.deltaTime)
 				myTransform.position += myTransform.forward * moveSpeed * Time.deltaTime;
 			else
 				Destroy(myTransform.gameObject);

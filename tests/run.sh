@@ -1,6 +1,5 @@
-# Runs the start and checks its line.
 t() { dotnet run -- $1 | grep -x "$2"; }
 n='-*0\.[0-9]*'
 t '30 0 -100 140' "<$n, $n, $n> kinematic False" &&
 t '6000 0 0 5' '<6000.00, 0.00, 0.00> kinematic True' &&
-t '0 0 0 2' collected
+t '30 0 -100 150' collected
